@@ -17,8 +17,7 @@ namespace zenvevik
 		/// and 0.
 		/// </summary>
 		public static void Load(string path) {
-			string[] lines = File.ReadAllLines(path);
-			foreach(string l in lines) {
+			foreach(string l in File.ReadAllLines(path)) {
 				if (l.Length < 2)
 					continue;
 				// Only the first two characters pick the field, case-sensitively, and the value
